@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class MusicStarter : MonoBehaviour {
+	public AudioClip NewMusic;
 
 	void Awake ()
 	{

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class gameMusic : MonoBehaviour {
+	private static gameMusic instance;
 	
 	void Awake () {
 		// The first instance wins, and later copies destroy themselves so only one player
