@@ -5,10 +5,10 @@ public partial class MusicStarter : MonoBehaviour {
 
 	void Awake ()
 	{
-		GameObject newMusic = GameObject.Find("Game Music");
+		GameObject musicPlayer = GameObject.Find("Game Music");
 		// Assigning a new clip and calling Play restarts the shared player on this track.
-		newMusic.GetComponent<AudioSource>().clip = NewMusic;
-		newMusic.GetComponent<AudioSource>().Play ();
+		musicPlayer.GetComponent<AudioSource>().clip = NewMusic;
+		musicPlayer.GetComponent<AudioSource>().Play ();
 	}
 
 }
