@@ -4,7 +4,7 @@ public class KeepMusicAlive : MonoBehaviour {
 
 	void Awake ()
 	{
-		GameObject x = GameObject.Find("GameMusic");
+		GameObject musicPlayer = GameObject.Find("GameMusic");
 		// Survives scene loads, so the music keeps playing across scene changes.
 		DontDestroyOnLoad(gameObject);
 	}
